@@ -1,0 +1,144 @@
+// Plain stand-in for the native CAD core, which is not here. It is not that core: it keeps just
+// enough real state (stored values, reference counts, class names, arrays of pointers) for the
+// managed wrappers in src/ to be run and checked. The tests' and the example's builds compile it
+// with g++ into libGlobals.so. The exports at the end are the host's side: the program that hosts
+// the core makes the native objects the core takes from it, and reads back what the core did.
+#include <cmath>
+#include <cstdlib>
+#include <cstring>
+#include <set>
+#include <string>
+#include <vector>
+
+#define EXPORT extern "C" __attribute__((visibility("default")))
+
+enum { eOk = 0, eInvalidInput = 1, eNullPtr = 2 };  // OdResult
+enum { kNone = 0, kInterpolation = 1 };             // TransformationDefType
+
+typedef void (*ErrorCallback)(const char* message);
+static ErrorCallback errorCallback;
+EXPORT void SWIGRegisterErrorCallback_Globals(ErrorCallback callback) { errorCallback = callback; }
+static void fail(const char* message) { if (errorCallback) errorCallback(message); }
+
+// Every object knows its class and holds a reference count; the live ones are in `alive`.
+struct Desc;
+struct Obj {
+  const Desc* cls;
+  int refs = 1;
+  explicit Obj(const Desc* c) : cls(c) {}
+  virtual ~Obj() {}
+};
+static std::set<Obj*> alive;
+
+// A class descriptor: one static object per class, never released.
+extern struct Desc dRxClass;
+struct Desc : Obj {
+  const char* name;
+  const Desc* parent;
+  Desc(const char* n, const Desc* p) : Obj(&dRxClass), name(n), parent(p) { alive.insert(this); }
+};
+Desc dRxObject("OdRxObject", nullptr), dRxClass("OdRxClass", &dRxObject),
+    dDefinitionBase("OdDefinitionBase", &dRxObject),
+    dDefinition("OdGeodeticTransformationDefinition", &dDefinitionBase),
+    dParameters("OdGeodeticTransformationParameters", &dRxObject),
+    dInterpolation("OdGeodeticTransformationInterpolation", &dParameters),
+    dBackground("OdGsEnvironmentBackgroundImpl", &dRxObject), dArray("OdArray", &dRxObject),
+    dVariant("OdRxPropertyVariant", &dRxObject);
+
+static bool kindOf(const Desc* c, const Desc* base) {
+  for (; c; c = c->parent) if (c == base) return true;
+  return false;
+}
+// The object at p when it is alive and of class d or derived from it; otherwise null.
+template <class T = Obj> static T* as(void* p, const Desc* d) {
+  Obj* o = alive.count((Obj*)p) ? (Obj*)p : nullptr;
+  return (o && kindOf(o->cls, d)) ? static_cast<T*>(o) : nullptr;
+}
+template <class T> static T* make(const Desc* d) {
+  T* o = new T(d);
+  alive.insert(o);
+  return o;
+}
+static void release(Obj* o) {
+  if (kindOf(o->cls, &dRxClass) || --o->refs > 0) return;
+  alive.erase(o);
+  delete o;
+}
+static bool legal(const char* name) { return name && *name; }
+
+// Where the wrapper returns a status, a failed check gives a failure OdResult and changes nothing.
+#define CHECK(var, T, d, p) \
+  T* var = as<T>(p, d);     \
+  if (!var) return (p) ? eInvalidInput : eNullPtr;
+
+EXPORT void OdRxObject_release(void* p) {
+  if (Obj* o = as(p, &dRxObject)) return release(o);
+  fail("OdRxObject_release: the object is not alive");
+}
+static char* realClassName(void* p) {
+  if (Obj* o = as(p, &dRxObject)) return strdup(o->cls->name);
+  fail("getRealClassName: the object is not alive");
+  return nullptr;
+}
+
+#define UPCAST(Name) \
+  EXPORT void* Name##_SWIGUpcast(void* p) { return p; }
+UPCAST(OdRxClass) UPCAST(OdDefinitionBase) UPCAST(OdGeodeticTransformationParameters)
+
+#define RX_CLASS(Name, T, d)                                                            \
+  UPCAST(Name)                                                                          \
+  EXPORT void* Name##_createObject() { return make<T>(&d); }                           \
+  EXPORT char* Name##_getRealClassName(void* p) { return realClassName(p); }
+
+// Transformation definitions.
+struct Definition : Obj {
+  using Obj::Obj;
+  short epsgCode = 0, epsgVariation = 0, maxIterations = 0;
+  int inverseSupported = 0;
+  double convergenceValue = 0, errorValue = 0, accuracy = 0;
+  double rangeMinLongitude = 0, rangeMaxLongitude = 0, rangeMinLatitude = 0, rangeMaxLatitude = 0;
+  std::string sourceDatum, targetDatum, group;
+};
+RX_CLASS(OdGeodeticTransformationDefinition, Definition, dDefinition)
+
+#define DEF_VALUE(Name, T, field, refused)                                                   \
+  EXPORT int OdGeodeticTransformationDefinition_get##Name(void* p, T* value) {              \
+    CHECK(self, Definition, &dDefinition, p)                                                 \
+    *value = self->field;                                                                    \
+    return eOk;                                                                              \
+  }                                                                                          \
+  EXPORT int OdGeodeticTransformationDefinition_set##Name(void* p, T value) {               \
+    CHECK(self, Definition, &dDefinition, p)                                                 \
+    if (refused) return eInvalidInput;                                                       \
+    self->field = value;                                                                     \
+    return eOk;                                                                              \
+  }
+DEF_VALUE(EpsgCode, short, epsgCode, false)
+DEF_VALUE(EpsgVariation, short, epsgVariation, false)
+DEF_VALUE(InverseSupported, int, inverseSupported, false)
+DEF_VALUE(MaxIterations, short, maxIterations, value < 0)
+DEF_VALUE(ConvergenceValue, double, convergenceValue, !(value >= 0))
+DEF_VALUE(ErrorValue, double, errorValue, !(value >= 0))
+DEF_VALUE(Accuracy, double, accuracy, !(value >= 0))
+DEF_VALUE(RangeMinLongitude, double, rangeMinLongitude, !(std::fabs(value) <= 180))
+DEF_VALUE(RangeMaxLongitude, double, rangeMaxLongitude, !(std::fabs(value) <= 180))
+DEF_VALUE(RangeMinLatitude, double, rangeMinLatitude, !(std::fabs(value) <= 90))
+DEF_VALUE(RangeMaxLatitude, double, rangeMaxLatitude, !(std::fabs(value) <= 90))
+
+#define DEF_NAME(Name, field)                                                                \
+  EXPORT int OdGeodeticTransformationDefinition_set##Name(void* p, const char* value) {     \
+    CHECK(self, Definition, &dDefinition, p)                                                 \
+    if (!legal(value)) return eInvalidInput;                                                 \
+    self->field = value;                                                                     \
+    return eOk;                                                                              \
+  }
+DEF_NAME(SourceDatum, sourceDatum)
+DEF_NAME(TargetDatum, targetDatum)
+DEF_NAME(Group, group)
+
+#define IS_LEGAL(Name) \
+  EXPORT int Name(const char* name) { return legal(name); }
+IS_LEGAL(OdGeodeticTransformationDefinition_isLegalCode)
+IS_LEGAL(OdGeodeticTransformationDefinition_isLegalDescription)
+IS_LEGAL(OdGeodeticTransformationDefinition_isLegalSource)
+IS_LEGAL(OdGeodeticTransformationDefinition_isLegalGroup)
