@@ -6,6 +6,7 @@
 #include <cmath>
 #include <cstdlib>
 #include <cstring>
+#include <map>
 #include <set>
 #include <string>
 #include <vector>
@@ -85,10 +86,29 @@ static char* realClassName(void* p) {
   EXPORT void* Name##_SWIGUpcast(void* p) { return p; }
 UPCAST(OdRxClass) UPCAST(OdDefinitionBase) UPCAST(OdGeodeticTransformationParameters)
 
+EXPORT void* OdRxObject_isA(void* p) {
+  if (Obj* o = as(p, &dRxObject)) return (void*)o->cls;
+  fail("isA: the object is not alive");
+  return nullptr;
+}
+EXPORT void* OdRxObject_queryX(void* p, void* protocolClass) {
+  Obj* o = as(p, &dRxObject);
+  if (!o) fail("queryX: the object is not alive");
+  return (o && kindOf(o->cls, as<Desc>(protocolClass, &dRxClass))) ? o : nullptr;
+}
+
 #define RX_CLASS(Name, T, d)                                                            \
   UPCAST(Name)                                                                          \
   EXPORT void* Name##_createObject() { return make<T>(&d); }                           \
-  EXPORT char* Name##_getRealClassName(void* p) { return realClassName(p); }
+  EXPORT char* Name##_getRealClassName(void* p) { return realClassName(p); }           \
+  EXPORT void* Name##_desc() { return &d; }                                             \
+  EXPORT void* Name##_isA(void* p) { return OdRxObject_isA(p); }                       \
+  EXPORT void* Name##_queryX(void* p, void* c) { return OdRxObject_queryX(p, c); }     \
+  EXPORT void* Name##_cast(void* p) {                                                   \
+    Obj* o = as(p, &d);                                                                 \
+    if (o) o->refs++;                                                                   \
+    return o;                                                                           \
+  }
 
 // Transformation definitions.
 struct Definition : Obj {
@@ -100,6 +120,26 @@ struct Definition : Obj {
   std::string sourceDatum, targetDatum, group;
 };
 RX_CLASS(OdGeodeticTransformationDefinition, Definition, dDefinition)
+
+// Grid-interpolation parameters.
+struct Interpolation : Obj {
+  using Obj::Obj;
+};
+RX_CLASS(OdGeodeticTransformationInterpolation, Interpolation, dInterpolation)
+
+// A native array: a list of object pointers, which it does not count as references.
+struct Array : Obj {
+  using Obj::Obj;
+  std::vector<void*> items;
+};
+
+// Fills the array with every definition alive in the stand-in.
+EXPORT int OdGeodeticTransformationDefinition_loadAll(void* p) {
+  CHECK(arr, Array, &dArray, p)
+  arr->items.clear();
+  for (Obj* o : alive) if (kindOf(o->cls, &dDefinition)) arr->items.push_back(o);
+  return eOk;
+}
 
 #define DEF_VALUE(Name, T, field, refused)                                                   \
   EXPORT int OdGeodeticTransformationDefinition_get##Name(void* p, T* value) {              \
@@ -142,3 +182,14 @@ IS_LEGAL(OdGeodeticTransformationDefinition_isLegalCode)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalDescription)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalSource)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalGroup)
+
+// The host's side: what the program that hosts the core makes and reads back.
+EXPORT void* host_create(const char* kind) {
+  static std::map<std::string, Desc*> hostClasses;
+  if (!strcmp(kind, dArray.name)) return make<Array>(&dArray);
+  Desc*& d = hostClasses[kind];
+  if (!d) d = new Desc(strdup(kind), &dRxObject);
+  return make<Obj>(d);
+}
+EXPORT int host_arrayLength(void* p) { return (int)as<Array>(p, &dArray)->items.size(); }
+EXPORT void* host_arrayItem(void* p, int i) { return as<Array>(p, &dArray)->items.at(i); }
