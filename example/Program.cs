@@ -2,7 +2,8 @@ using System;
 using Teigha.Core;
 
 // Defines a geodetic transformation through the library, as a caller would, and prints what the
-// native side stored and the status of a value it refused.
+// native side stored, the status of a value it refused, and the type that the attached
+// interpolation parameters give the definition.
 class Program {
   static void Main() {
     using (OdGeodeticTransformationDefinition def = OdGeodeticTransformationDefinition.createObject()) {
@@ -21,6 +22,13 @@ class Program {
       def.getRangeMaxLatitude(out double maxLatitude);
       Console.WriteLine("EPSG code " + code + ", max iterations " + iterations);
       Console.WriteLine("longitude " + minLongitude + " to " + maxLongitude + ", max latitude " + maxLatitude);
+
+      using (OdGeodeticTransformationInterpolation interpolation = OdGeodeticTransformationInterpolation.createObject()) {
+        Console.WriteLine("setFallback(\"NADCON\"): " + interpolation.setFallback("NADCON"));
+        Console.WriteLine("setParameters: " + def.setParameters(interpolation));
+      }
+      def.getTransformationDefType(out TransformationDefType type);
+      Console.WriteLine("transformation type " + type);
     }
   }
 }

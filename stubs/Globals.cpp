@@ -118,12 +118,16 @@ struct Definition : Obj {
   double convergenceValue = 0, errorValue = 0, accuracy = 0;
   double rangeMinLongitude = 0, rangeMaxLongitude = 0, rangeMinLatitude = 0, rangeMaxLatitude = 0;
   std::string sourceDatum, targetDatum, group;
+  Obj* parameters = nullptr;  // holds a reference
+  ~Definition() { if (parameters) release(parameters); }
 };
 RX_CLASS(OdGeodeticTransformationDefinition, Definition, dDefinition)
 
 // Grid-interpolation parameters.
 struct Interpolation : Obj {
   using Obj::Obj;
+  std::vector<void*> gridFiles;
+  std::string fallback;
 };
 RX_CLASS(OdGeodeticTransformationInterpolation, Interpolation, dInterpolation)
 
@@ -132,6 +136,39 @@ struct Array : Obj {
   using Obj::Obj;
   std::vector<void*> items;
 };
+
+EXPORT int OdGeodeticTransformationDefinition_getTransformationDefType(void* p, int* type) {
+  CHECK(self, Definition, &dDefinition, p)
+  *type = (self->parameters && kindOf(self->parameters->cls, &dInterpolation)) ? kInterpolation : kNone;
+  return eOk;
+}
+EXPORT int OdGeodeticTransformationDefinition_setParameters(void* p, void* parameters) {
+  CHECK(self, Definition, &dDefinition, p)
+  CHECK(attached, Obj, &dParameters, parameters)
+  attached->refs++;
+  if (self->parameters) release(self->parameters);
+  self->parameters = attached;
+  return eOk;
+}
+
+EXPORT void OdGeodeticTransformationInterpolation_getGridFiles(void* p, void* files) {
+  Interpolation* self = as<Interpolation>(p, &dInterpolation);
+  Array* arr = as<Array>(files, &dArray);
+  if (!self || !arr) return fail("getGridFiles: no interpolation or no array");
+  arr->items = self->gridFiles;
+}
+EXPORT int OdGeodeticTransformationInterpolation_setGridFiles(void* p, void* files) {
+  CHECK(self, Interpolation, &dInterpolation, p)
+  CHECK(arr, Array, &dArray, files)
+  self->gridFiles = arr->items;
+  return eOk;
+}
+EXPORT int OdGeodeticTransformationInterpolation_setFallback(void* p, const char* fallback) {
+  CHECK(self, Interpolation, &dInterpolation, p)
+  if (!legal(fallback)) return eInvalidInput;
+  self->fallback = fallback;
+  return eOk;
+}
 
 // Fills the array with every definition alive in the stand-in.
 EXPORT int OdGeodeticTransformationDefinition_loadAll(void* p) {
@@ -182,6 +219,7 @@ IS_LEGAL(OdGeodeticTransformationDefinition_isLegalCode)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalDescription)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalSource)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalGroup)
+IS_LEGAL(OdGeodeticTransformationInterpolation_isLegalFallback)
 
 // The host's side: what the program that hosts the core makes and reads back.
 EXPORT void* host_create(const char* kind) {
@@ -191,5 +229,6 @@ EXPORT void* host_create(const char* kind) {
   if (!d) d = new Desc(strdup(kind), &dRxObject);
   return make<Obj>(d);
 }
+EXPORT void host_arrayAppend(void* p, void* item) { as<Array>(p, &dArray)->items.push_back(item); }
 EXPORT int host_arrayLength(void* p) { return (int)as<Array>(p, &dArray)->items.size(); }
 EXPORT void* host_arrayItem(void* p, int i) { return as<Array>(p, &dArray)->items.at(i); }

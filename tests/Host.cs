@@ -6,6 +6,7 @@ using Teigha.Core;
 // The host's part, played through the stand-in's host-side exports.
 static class Host {
   [DllImport("Globals")] public static extern IntPtr host_create(string kind);
+  [DllImport("Globals")] public static extern void host_arrayAppend(IntPtr array, IntPtr item);
   [DllImport("Globals")] public static extern int host_arrayLength(IntPtr array);
   [DllImport("Globals")] public static extern IntPtr host_arrayItem(IntPtr array, int i);
 
@@ -18,6 +19,10 @@ static class Host {
     IntPtr array = host_create("OdArray");
     OdResult result = OdGeodeticTransformationDefinition.loadAll(new SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdSpatialReference__OdGeodeticTransformationDefinition_t_t(array, false));
     if (result != OdResult.eOk) throw new InvalidOperationException("loadAll: " + result);
+    return Items(array);
+  }
+
+  public static List<IntPtr> Items(IntPtr array) {
     List<IntPtr> items = new List<IntPtr>();
     for (int i = 0; i < host_arrayLength(array); i++) items.Add(host_arrayItem(array, i));
     return items;
