@@ -65,6 +65,12 @@ static void release(Obj* o) {
   alive.erase(o);
   delete o;
 }
+static void destroy(void* p, const Desc* d, const char* message) {
+  Obj* o = as(p, d);
+  if (!o) return fail(message);
+  alive.erase(o);
+  delete o;
+}
 static bool legal(const char* name) { return name && *name; }
 
 // Where the wrapper returns a status, a failed check gives a failure OdResult and changes nothing.
@@ -221,14 +227,62 @@ IS_LEGAL(OdGeodeticTransformationDefinition_isLegalSource)
 IS_LEGAL(OdGeodeticTransformationDefinition_isLegalGroup)
 IS_LEGAL(OdGeodeticTransformationInterpolation_isLegalFallback)
 
-// The host's side: what the program that hosts the core makes and reads back.
-EXPORT void* host_create(const char* kind) {
+// Environment backgrounds. The renderer is not here: display checks what it is given and counts
+// the call on the vectorizer, with or without direct render output, for the host to read.
+struct Background : Obj {
+  using Obj::Obj;
+  int kind = 0;
+};
+struct Vectorizer : Obj {
+  using Obj::Obj;
+  int displays[2] = {0, 0};
+};
+static Desc* hostClass(const char* kind) {
   static std::map<std::string, Desc*> hostClasses;
-  if (!strcmp(kind, dArray.name)) return make<Array>(&dArray);
   Desc*& d = hostClasses[kind];
   if (!d) d = new Desc(strdup(kind), &dRxObject);
-  return make<Obj>(d);
+  return d;
 }
+
+EXPORT void* OdGsEnvironmentBackgroundImpl_type(void* p) {
+  Background* self = as<Background>(p, &dBackground);
+  if (!self) {
+    fail("type: the background is not alive");
+    return nullptr;
+  }
+  int* type = (int*)malloc(sizeof(int));
+  *type = self->kind;
+  return type;
+}
+static void display(void* p, void* view, void* traits, bool direct) {
+  Vectorizer* vectorizer = as<Vectorizer>(view, hostClass("OdGsBaseVectorizer"));
+  if (!as(p, &dBackground) || !vectorizer || !as(traits, hostClass("OdGiBackgroundTraitsData")))
+    return fail("display: no background, vectorizer or background traits");
+  vectorizer->displays[direct]++;
+}
+EXPORT void OdGsEnvironmentBackgroundImpl_display__SWIG_0(void* p, void* view, void*, void* traits, void* pdro) {
+  display(p, view, traits, pdro != nullptr);
+}
+EXPORT void OdGsEnvironmentBackgroundImpl_display__SWIG_1(void* p, void* view, void*, void* traits) {
+  display(p, view, traits, false);
+}
+EXPORT char* OdGsEnvironmentBackgroundImpl_getRealClassName(void* p) { return realClassName(p); }
+EXPORT void delete_OdGsEnvironmentBackgroundImpl(void* p) {
+  destroy(p, &dBackground, "delete_OdGsEnvironmentBackgroundImpl: the background is not alive");
+}
+
+// The host's side: what the program that hosts the core makes and reads back.
+EXPORT void* host_create(const char* kind) {
+  if (!strcmp(kind, dArray.name)) return make<Array>(&dArray);
+  if (!strcmp(kind, "OdGsBaseVectorizer")) return make<Vectorizer>(hostClass(kind));
+  return make<Obj>(hostClass(kind));
+}
+EXPORT void* host_createBackground(int kind) {
+  Background* background = make<Background>(&dBackground);
+  background->kind = kind;
+  return background;
+}
+EXPORT int host_displays(void* view, int direct) { return static_cast<Vectorizer*>(view)->displays[direct]; }
 EXPORT void host_arrayAppend(void* p, void* item) { as<Array>(p, &dArray)->items.push_back(item); }
 EXPORT int host_arrayLength(void* p) { return (int)as<Array>(p, &dArray)->items.size(); }
 EXPORT void* host_arrayItem(void* p, int i) { return as<Array>(p, &dArray)->items.at(i); }

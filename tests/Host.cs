@@ -6,6 +6,8 @@ using Teigha.Core;
 // The host's part, played through the stand-in's host-side exports.
 static class Host {
   [DllImport("Globals")] public static extern IntPtr host_create(string kind);
+  [DllImport("Globals")] public static extern IntPtr host_createBackground(int kind);
+  [DllImport("Globals")] public static extern int host_displays(IntPtr vectorizer, int direct);
   [DllImport("Globals")] public static extern void host_arrayAppend(IntPtr array, IntPtr item);
   [DllImport("Globals")] public static extern int host_arrayLength(IntPtr array);
   [DllImport("Globals")] public static extern IntPtr host_arrayItem(IntPtr array, int i);
