@@ -271,6 +271,96 @@ EXPORT void delete_OdGsEnvironmentBackgroundImpl(void* p) {
   destroy(p, &dBackground, "delete_OdGsEnvironmentBackgroundImpl: the background is not alive");
 }
 
+// Property variants, each holding an array of one named type. Each accessor returns the
+// variant's own array when it holds the accessor's type.
+struct Variant : Obj {
+  using Obj::Obj;
+  std::string type;
+  void* array = nullptr;
+};
+static void* variantArray(void* p, const char* type, const char* message) {
+  Variant* self = as<Variant>(p, &dVariant);
+  if (self && self->type == type) return self->array;
+  fail(message);
+  return nullptr;
+}
+#define VARIANT_ARRAY(Accessor, Type)                                                        \
+  EXPORT void* OdRxPropertyVariant_##Accessor(void* p) {                                     \
+    return variantArray(p, #Type, "OdRxPropertyVariant_" #Accessor ": the variant holds no " #Type); \
+  }
+VARIANT_ARRAY(getGiDgLinetypeModifiers_WidthModeArray, OdGiDgLinetypeModifiers_WidthModeArray)
+VARIANT_ARRAY(getGiDgLinetypeModifiers_ShiftModeArray, OdGiDgLinetypeModifiers_ShiftModeArray)
+VARIANT_ARRAY(getGiDgLinetypeModifiers_CornersModeArray, OdGiDgLinetypeModifiers_CornersModeArray)
+VARIANT_ARRAY(getGe_OdGeKnotParameterizationArray, OdGe_OdGeKnotParameterizationArray)
+VARIANT_ARRAY(getGiLightAttenuation_AttenuationTypeArray, OdGiLightAttenuation_AttenuationTypeArray)
+VARIANT_ARRAY(getGiDrawable_DrawableTypeArray, OdGiDrawable_DrawableTypeArray)
+VARIANT_ARRAY(getGiShadowParameters_ShadowTypeArray, OdGiShadowParameters_ShadowTypeArray)
+VARIANT_ARRAY(getGiShadowParameters_ExtendedLightShapeArray, OdGiShadowParameters_ExtendedLightShapeArray)
+VARIANT_ARRAY(getGiViewportTraits_DefaultLightingTypeArray, OdGiViewportTraits_DefaultLightingTypeArray)
+VARIANT_ARRAY(getGiMaterialTraits_LuminanceModeArray, OdGiMaterialTraits_LuminanceModeArray)
+VARIANT_ARRAY(getGiMaterialTraits_GlobalIlluminationModeArray, OdGiMaterialTraits_GlobalIlluminationModeArray)
+VARIANT_ARRAY(getGiMaterialTraits_FinalGatherModeArray, OdGiMaterialTraits_FinalGatherModeArray)
+VARIANT_ARRAY(getGiMaterialTraits_ChannelFlagsArray, OdGiMaterialTraits_ChannelFlagsArray)
+VARIANT_ARRAY(getGiMaterialTraits_ModeArray, OdGiMaterialTraits_ModeArray)
+VARIANT_ARRAY(getGiMaterialTraits_IlluminationModelArray, OdGiMaterialTraits_IlluminationModelArray)
+VARIANT_ARRAY(getGiVisualStyle_TypeArray, OdGiVisualStyle_TypeArray)
+VARIANT_ARRAY(getGiVisualStyleProperties_FaceColorModeArray, OdGiVisualStyleProperties_FaceColorModeArray)
+VARIANT_ARRAY(getGiVisualStyleProperties_EdgeModelArray, OdGiVisualStyleProperties_EdgeModelArray)
+VARIANT_ARRAY(getGiFaceStyle_FaceColorModeArray, OdGiFaceStyle_FaceColorModeArray)
+VARIANT_ARRAY(getGiEdgeStyle_EdgeModelArray, OdGiEdgeStyle_EdgeModelArray)
+VARIANT_ARRAY(getGiToneOperatorParameters_ExteriorDaylightModeArray, OdGiToneOperatorParameters_ExteriorDaylightModeArray)
+VARIANT_ARRAY(asStringArray, OdStringArray)
+VARIANT_ARRAY(asBoolArray, OdBoolArray)
+VARIANT_ARRAY(asInt8Array, OdInt8Array)
+VARIANT_ARRAY(asUInt8Array, OdUInt8Array)
+VARIANT_ARRAY(asInt16Array, OdInt16Array)
+VARIANT_ARRAY(asUInt16Array, OdUInt16Array)
+VARIANT_ARRAY(asInt32Array, OdInt32Array)
+VARIANT_ARRAY(asUInt32Array, OdUInt32Array)
+VARIANT_ARRAY(asInt64Array, OdInt64Array)
+VARIANT_ARRAY(asUInt64Array, OdUInt64Array)
+VARIANT_ARRAY(asDoubleArray, OdGeDoubleArray)
+VARIANT_ARRAY(asGePoint3dArray, OdGePoint3dArray)
+VARIANT_ARRAY(asGePoint2dArray, OdGePoint2dArray)
+VARIANT_ARRAY(asGeVector2dArray, OdGeVector2dArray)
+VARIANT_ARRAY(asGeVector3dArray, OdGeVector3dArray)
+VARIANT_ARRAY(asCmEntityColorArray, OdCmEntityColorArray)
+VARIANT_ARRAY(asCmTransparencyArray, OdCmTransparencyArray)
+VARIANT_ARRAY(asGeMatrix2dArray, OdGeMatrix2dArray)
+VARIANT_ARRAY(asGeMatrix3dArray, OdGeMatrix3dArray)
+VARIANT_ARRAY(asGeScale3dArray, OdGeScale3dArray)
+VARIANT_ARRAY(asTimeStampArray, OdTimeStampArray)
+VARIANT_ARRAY(asGeExtents2dArray, OdGeExtents2dArray)
+VARIANT_ARRAY(asGeExtents3dArray, OdGeExtents3dArray)
+VARIANT_ARRAY(asGeQuaternionArray, OdGeQuaternionArray)
+VARIANT_ARRAY(asGiLightAttenuationArray, OdGiLightAttenuationArray)
+VARIANT_ARRAY(asGiSkyParametersArray, OdGiSkyParametersArray)
+VARIANT_ARRAY(asGiShadowParametersArray, OdGiShadowParametersArray)
+VARIANT_ARRAY(asGiColorRGBArray, OdGiColorRGBArray)
+VARIANT_ARRAY(asGiMrExposureTypeArray, OdGiMrExposureTypeArray)
+VARIANT_ARRAY(asGiMrShadowModeArray, OdGiMrShadowModeArray)
+VARIANT_ARRAY(asGiMrFinalGatheringModeArray, OdGiMrFinalGatheringModeArray)
+VARIANT_ARRAY(asGiMrDiagnosticModeArray, OdGiMrDiagnosticModeArray)
+VARIANT_ARRAY(asGiMrDiagnosticPhotonModeArray, OdGiMrDiagnosticPhotonModeArray)
+VARIANT_ARRAY(asGiMrDiagnosticBSPModeArray, OdGiMrDiagnosticBSPModeArray)
+VARIANT_ARRAY(asGiMrExportMIModeArray, OdGiMrExportMIModeArray)
+VARIANT_ARRAY(asGiMrTileOrderArray, OdGiMrTileOrderArray)
+VARIANT_ARRAY(asGiLightingModeArray, OdGiLightingModeArray)
+VARIANT_ARRAY(asGiFilterTypeArray, OdGiFilterTypeArray)
+VARIANT_ARRAY(asGiMaterialColorArray, OdGiMaterialColorArray)
+VARIANT_ARRAY(asCmEntityColor_ColorMethodArray, OdCmEntityColor_ColorMethodArray)
+VARIANT_ARRAY(asDb_LineWeightArray, OdDb_LineWeightArray)
+VARIANT_ARRAY(asDb_UnitsValueArray, OdDb_UnitsValueArray)
+VARIANT_ARRAY(asGiDgLinetypeModifiers_WidthModeArray, OdGiDgLinetypeModifiers_WidthModeArray)
+VARIANT_ARRAY(asGiDgLinetypeModifiers_ShiftModeArray, OdGiDgLinetypeModifiers_ShiftModeArray)
+VARIANT_ARRAY(asGiDgLinetypeModifiers_CornersModeArray, OdGiDgLinetypeModifiers_CornersModeArray)
+VARIANT_ARRAY(asGe_OdGeKnotParameterizationArray, OdGe_OdGeKnotParameterizationArray)
+VARIANT_ARRAY(asGiLightAttenuation_AttenuationTypeArray, OdGiLightAttenuation_AttenuationTypeArray)
+VARIANT_ARRAY(asGiDrawable_DrawableTypeArray, OdGiDrawable_DrawableTypeArray)
+EXPORT void delete_OdRxPropertyVariant(void* p) {
+  destroy(p, &dVariant, "delete_OdRxPropertyVariant: the variant is not alive");
+}
+
 // The host's side: what the program that hosts the core makes and reads back.
 EXPORT void* host_create(const char* kind) {
   if (!strcmp(kind, dArray.name)) return make<Array>(&dArray);
@@ -281,6 +371,12 @@ EXPORT void* host_createBackground(int kind) {
   Background* background = make<Background>(&dBackground);
   background->kind = kind;
   return background;
+}
+EXPORT void* host_createVariant(const char* type, void* array) {
+  Variant* variant = make<Variant>(&dVariant);
+  variant->type = type;
+  variant->array = array;
+  return variant;
 }
 EXPORT int host_displays(void* view, int direct) { return static_cast<Vectorizer*>(view)->displays[direct]; }
 EXPORT void host_arrayAppend(void* p, void* item) { as<Array>(p, &dArray)->items.push_back(item); }

@@ -7,6 +7,7 @@ using Teigha.Core;
 static class Host {
   [DllImport("Globals")] public static extern IntPtr host_create(string kind);
   [DllImport("Globals")] public static extern IntPtr host_createBackground(int kind);
+  [DllImport("Globals")] public static extern IntPtr host_createVariant(string type, IntPtr array);
   [DllImport("Globals")] public static extern int host_displays(IntPtr vectorizer, int direct);
   [DllImport("Globals")] public static extern void host_arrayAppend(IntPtr array, IntPtr item);
   [DllImport("Globals")] public static extern int host_arrayLength(IntPtr array);
