@@ -39,7 +39,7 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
 		// object when it ends. The caller gets a second, non-owning wrapper, so the object is
 		// released once and not twice.
 		if (mt != null){
-			mt.AddObject((OdGeodeticTransformationDefinition)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, true));
+			mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, true));
 			cRet = (OdGeodeticTransformationDefinition)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, false);
 		}
 		else{
@@ -83,7 +83,7 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
     global::System.IntPtr ret = GlobalsPINVOKE.OdGeodeticTransformationDefinition_createObject();
     OdGeodeticTransformationDefinition cRet = null;
 		if (mt != null){
-			mt.AddObject((OdGeodeticTransformationDefinition)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, true));
+			mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, true));
 			cRet = (OdGeodeticTransformationDefinition)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationDefinition), ret, false);
 		}
 		else{

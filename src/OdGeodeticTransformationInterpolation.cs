@@ -32,7 +32,7 @@ public class OdGeodeticTransformationInterpolation : OdGeodeticTransformationPar
     global::System.IntPtr ret = GlobalsPINVOKE.OdGeodeticTransformationInterpolation_cast(OdRxObject.getCPtr(pObj));
     OdGeodeticTransformationInterpolation cRet = null;
 		if (mt != null){
-			mt.AddObject((OdGeodeticTransformationInterpolation)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, true));
+			mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, true));
 			cRet = (OdGeodeticTransformationInterpolation)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, false);
 		}
 		else{
@@ -69,7 +69,7 @@ public class OdGeodeticTransformationInterpolation : OdGeodeticTransformationPar
     global::System.IntPtr ret = GlobalsPINVOKE.OdGeodeticTransformationInterpolation_createObject();
     OdGeodeticTransformationInterpolation cRet = null;
 		if (mt != null){
-			mt.AddObject((OdGeodeticTransformationInterpolation)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, true));
+			mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, true));
 			cRet = (OdGeodeticTransformationInterpolation)Helpers.odrxCreateObjectInternalUniversal(typeof(OdGeodeticTransformationInterpolation), ret, false);
 		}
 		else{
