@@ -11,7 +11,6 @@ public class OdGeodeticTransformationDefinition : OdDefinitionBase {
   /// after the upcast.
   /// </summary>
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-  private object locker = new object();
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdGeodeticTransformationDefinition(global::System.IntPtr cPtr, bool cMemoryOwn) : base(GlobalsPINVOKE.OdGeodeticTransformationDefinition_SWIGUpcast(cPtr), cMemoryOwn) {

@@ -10,7 +10,6 @@ public class OdGeodeticTransformationInterpolation : OdGeodeticTransformationPar
   /// Pointer kept as this type; the base class holds the upcast one.
   /// </summary>
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
-  private object locker = new object();
 
   [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
   public OdGeodeticTransformationInterpolation(global::System.IntPtr cPtr, bool cMemoryOwn) : base(GlobalsPINVOKE.OdGeodeticTransformationInterpolation_SWIGUpcast(cPtr), cMemoryOwn) {
